@@ -1,0 +1,21 @@
+using System;
+using UnityEngine;
+
+[System.Serializable]
+public class SM_TransRimShaderFader : MonoBehaviour {
+	public float startStr;
+	
+	public float speed;
+	
+	private float timeGoes;
+	
+	private float currStr;
+	public new void Update()
+	{
+	}
+	
+	public void Main()
+	{
+	}
+	
+}

@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+
+[System.Serializable]
+public class SM_animSpeedRandomizer : MonoBehaviour {
+	public float minSpeed;
+	
+	public float maxSpeed;
+	public new void Start()
+	{
+	}
+	
+	public void Main()
+	{
+	}
+	
+}

@@ -1,0 +1,19 @@
+using System;
+using UnityEngine;
+
+[System.Serializable]
+public class SM_destroyThisTimed : MonoBehaviour {
+	public float destroyTime;
+	public new void Start()
+	{
+	}
+	
+	public new void Update()
+	{
+	}
+	
+	public void Main()
+	{
+	}
+	
+}

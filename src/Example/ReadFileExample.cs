@@ -1,0 +1,16 @@
+using System;
+using Boomlagoon.JSON;
+using UnityEngine;
+
+[System.Serializable]
+public class DeadTime : MonoBehaviour {
+	public float deadTime;
+	public new void Awake()
+	{
+	}
+	
+	public void Main()
+	{
+	}
+	
+}
