@@ -13,10 +13,12 @@ public class ExampleJava : MonoBehaviour {
 	
 	public new void Update()
 	{
+		Counter++;
 	}
 	
 	public void OnGUI()
 	{
+		GUI.Label(new Rect(10, 10, 300, 20), Counter + ": " + Transform.position);
 	}
 	
 	public void Main()

@@ -7,6 +7,7 @@ public class DeadTime : MonoBehaviour {
 	public float deadTime;
 	public new void Awake()
 	{
+		Destroy(gameObject, deadTime);
 	}
 	
 	public void Main()

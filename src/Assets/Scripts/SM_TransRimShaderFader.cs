@@ -12,6 +12,9 @@ public class SM_TransRimShaderFader : MonoBehaviour {
 	private float currStr;
 	public new void Update()
 	{
+		timeGoes += Time.deltaTime;
+		currStr = startStr - timeGoes * speed;
+		renderer.material.SetFloat("_AllPower", currStr);
 	}
 	
 	public void Main()

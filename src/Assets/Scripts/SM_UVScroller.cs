@@ -20,6 +20,9 @@ public class SM_UVScroller : MonoBehaviour {
 	
 	public new void Update()
 	{
+		timeWentX += speedX * Time.deltaTime;
+		timeWentY += speedY * Time.deltaTime;
+		renderer.materials[targetMaterialSlot].mainTextureOffset = new Vector2(timeWentX, timeWentY);
 	}
 	
 	public void Main()

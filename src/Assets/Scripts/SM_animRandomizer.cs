@@ -13,6 +13,10 @@ public class SM_animRandomizer : MonoBehaviour {
 	public float maxSpeed;
 	public new void Start()
 	{
+		actualAnim = animList[UnityEngine.Random.Range(0, animList.Length)];
+		animation.clip = actualAnim;
+		animation[actualAnim.name].speed = UnityEngine.Random.Range(minSpeed, maxSpeed);
+		animation.Play();
 	}
 	
 	public void Main()

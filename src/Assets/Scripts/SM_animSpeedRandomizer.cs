@@ -8,6 +8,7 @@ public class SM_animSpeedRandomizer : MonoBehaviour {
 	public float maxSpeed;
 	public new void Start()
 	{
+		animation[animation.clip.name].speed = UnityEngine.Random.Range(minSpeed, maxSpeed);
 	}
 	
 	public void Main()

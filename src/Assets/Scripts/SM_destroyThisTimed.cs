@@ -6,6 +6,7 @@ public class SM_destroyThisTimed : MonoBehaviour {
 	public float destroyTime;
 	public new void Start()
 	{
+		Destroy(gameObject, destroyTime);
 	}
 	
 	public new void Update()

@@ -14,6 +14,11 @@ public class SM_materialColorRandomizer : MonoBehaviour {
 	private float ColA;
 	public new void Start()
 	{
+		ColR = UnityEngine.Random.Range(0f, 1f);
+		ColG = unifiedColor ? ColR : UnityEngine.Random.Range(0f, 1f);
+		ColB = unifiedColor ? ColR : UnityEngine.Random.Range(0f, 1f);
+		ColA = UnityEngine.Random.Range(0f, 1f);
+		renderer.material.color = new Color(ColR, ColG, ColB, ColA);
 	}
 	
 	public void Main()

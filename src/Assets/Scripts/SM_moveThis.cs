@@ -12,6 +12,7 @@ public class SM_moveThis : MonoBehaviour {
 	public bool local;
 	public new void Update()
 	{
+		transform.Translate(new Vector3(translationSpeedX, translationSpeedY, translationSpeedZ) * Time.deltaTime, local ? Space.Self : Space.World);
 	}
 	
 	public void Main()

@@ -10,6 +10,7 @@ public class SM_randomRotation : MonoBehaviour {
 	public float rotationMaxZ;
 	public new void Start()
 	{
+		transform.Rotate(new Vector3(UnityEngine.Random.Range(-rotationMaxX, rotationMaxX), UnityEngine.Random.Range(-rotationMaxY, rotationMaxY), UnityEngine.Random.Range(-rotationMaxZ, rotationMaxZ)));
 	}
 	
 	public void Main()

@@ -8,6 +8,8 @@ public class SM_randomScale : MonoBehaviour {
 	public float maxScale;
 	public new void Start()
 	{
+		float scale = UnityEngine.Random.Range(minScale, maxScale);
+		transform.localScale = new Vector3(scale, scale, scale);
 	}
 	
 	public new void Update()

@@ -12,6 +12,7 @@ public class SM_rotateThis : MonoBehaviour {
 	public bool local;
 	public new void Update()
 	{
+		transform.Rotate(new Vector3(rotationSpeedX, rotationSpeedY, rotationSpeedZ) * Time.deltaTime, local ? Space.Self : Space.World);
 	}
 	
 	public void Main()
