@@ -74,4 +74,20 @@ public class ScriptTests
 		example.OnGUI();
 		Assert.StartsWith("2: ", output.ToString());
 	}
+
+	[Fact]
+	public void TrailFadesInStaysAndFadesOut()
+	{
+		var trail = new SM_trailFade { thisTrail = new TrailRenderer(), fadeInTime = 1, stayTime = 1, fadeOutTime = 2 };
+		var material = trail.thisTrail.material;
+		material.color.a = 1;
+		trail.Start();
+		Assert.Equal(0, material.color.a);
+		Time.deltaTime = 0.5f;
+		foreach (var alpha in new[] { 0.5f, 1, 1, 1, 0.75f })
+		{
+			trail.Update();
+			Assert.Equal(alpha, material.color.a);
+		}
+	}
 }

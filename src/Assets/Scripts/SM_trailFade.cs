@@ -18,10 +18,16 @@ public class SM_trailFade : MonoBehaviour {
 	private float percent;
 	public new void Start()
 	{
+		thisTrail.material.color.a = 0;
 	}
 	
 	public new void Update()
 	{
+		timeElapsed += Time.deltaTime;
+		if (timeElapsed < fadeInTime) percent = timeElapsed / fadeInTime;
+		else if (timeElapsed < fadeInTime + stayTime) percent = 1;
+		else percent = 1 - (timeElapsed - fadeInTime - stayTime) / fadeOutTime;
+		thisTrail.material.color.a = percent;
 	}
 	
 	public void Main()
