@@ -40,14 +40,14 @@ public class GameObject : Object
 	public Renderer renderer = new();
 	public Animation animation = new();
 }
-public class Transform : Component
+public class Transform
 {
 	public Vector3 position, eulerAngles, localScale;
 	public void Rotate(Vector3 eulers, Space relativeTo = Space.Self) => eulerAngles += eulers;
 	public void Translate(Vector3 translation, Space relativeTo) => position += translation;
 }
-public class GUIText : Component { public string text; }
-public class Renderer : Component
+public class GUIText { public string text; }
+public class Renderer
 {
 	public Material[] materials = { new() };
 	public Material material => materials[0];
@@ -63,7 +63,7 @@ public class Material
 }
 public class AnimationClip : Object { }
 public class AnimationState { public float speed = 1; }
-public class Animation : Component
+public class Animation
 {
 	public AnimationClip clip;
 	public bool isPlaying;
