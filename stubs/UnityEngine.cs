@@ -57,9 +57,8 @@ public class Material
 {
 	public Color color;
 	public Vector2 mainTextureOffset;
-	Dictionary<string, float> floats = new();
+	public Dictionary<string, float> floats = new();
 	public void SetFloat(string name, float value) => floats[name] = value;
-	public float GetFloat(string name) => floats[name];
 }
 public class AnimationClip : Object { }
 public class AnimationState { public float speed = 1; }

@@ -21,7 +21,7 @@ public class ScriptTests
 		Assert.Equal(new Vector3(0, 45, 0), go.transform.eulerAngles);
 		Assert.Equal(new Vector3(2, 0, 0), go.transform.position);
 		Assert.Equal(0.5f, go.renderer.material.color.a);
-		Assert.Equal(1.5f, go.renderer.material.GetFloat("_AllPower"));
+		Assert.Equal(1.5f, go.renderer.material.floats["_AllPower"]);
 		Assert.Equal(new Vector2(1, 2), go.renderer.materials[1].mainTextureOffset);
 	}
 
