@@ -90,4 +90,17 @@ public class ScriptTests
 			Assert.Equal(alpha, material.color.a);
 		}
 	}
+
+	[Fact]
+	public void GameKitCallbacksShowWhatCame()
+	{
+		Time.time = 3;
+		var kit = new GameKitTestObjectJS { guiTextField = new GUIText(), guiTextFieldTime = new GUIText(), someTransform = new Transform { position = new Vector3(0, 0, 5) } };
+		kit.onPeerConnected("peer7");
+		Assert.Contains("peer7", kit.guiTextField.text);
+		kit.gameKitTestMethod("hello");
+		Assert.Equal(("hello", "3"), (kit.guiTextField.text, kit.guiTextFieldTime.text));
+		kit.touchMovedToLocation("1,2");
+		Assert.Equal(new Vector3(1, 2, 5), kit.someTransform.position);
+	}
 }
