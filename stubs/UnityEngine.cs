@@ -9,7 +9,7 @@ public record struct Vector3(float x, float y, float z)
 }
 public record struct Color(float r, float g, float b, float a);
 public record struct Rect(float x, float y, float width, float height);
-public struct RaycastHit { public Vector3 point; }
+public struct RaycastHit { }
 public enum Space { World, Self }
 public static class Time { public static float time, deltaTime; }
 public static class Random
